@@ -47,10 +47,10 @@ public sealed class FacebookDelegate<T> : Il2CppSystem.MulticastDelegate
     {
         // Fails early if the wrapper has no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception;
+        IntPtr exception = default;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

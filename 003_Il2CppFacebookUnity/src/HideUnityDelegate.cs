@@ -38,11 +38,11 @@ public sealed class HideUnityDelegate : Il2CppSystem.MulticastDelegate
     {
         // Throws before the native call if this wrapper holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception;
+        IntPtr exception = default;
         IntPtr* arguments = stackalloc IntPtr[1];
         // A null result argument is passed as a zero pointer.
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -46,9 +46,9 @@ public sealed class InitDelegate : Il2CppSystem.MulticastDelegate
     {
         // Throws before the native call if this wrapper holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception;
+        IntPtr exception = default;
         // No arguments, so null is passed in place of an argument array.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         // A native exception raised by a subscriber is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -58,14 +58,14 @@ public sealed class InitDelegate : Il2CppSystem.MulticastDelegate
     public unsafe Il2CppSystem.IAsyncResult BeginInvoke(Il2CppSystem.AsyncCallback callback, Il2CppSystem.Object @object)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception;
+        IntPtr exception = default;
         // One pointer slot per parameter, in the native signature's order: callback first, then
         // state object.
         IntPtr* arguments = stackalloc IntPtr[2];
         // Null arguments pass as a zero pointer rather than throwing, unlike this.
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero native result maps to null; otherwise the pool hands back a wrapper for the
         // native object.
@@ -77,10 +77,10 @@ public sealed class InitDelegate : Il2CppSystem.MulticastDelegate
     public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr exception;
+        IntPtr exception = default;
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -30,7 +30,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		// native runtime type runs. This holds even when the managed wrapper is typed as the base
 		// class, so a factory returned by Create() still lists interfaces for its own platform
 		// variant.
-		var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+		var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Abstract_Virtual_New_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 		// A native exception is rethrown here as a managed one before the result is read. On
 		// failure the return pointer is never wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
@@ -46,7 +46,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		var il2CppException = default(IntPtr);
 		// The method is static, so the instance argument is IntPtr.Zero. Which of the nested
 		// platform variants comes back is decided on the native side.
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_NetworkInterfaceFactory_0, IntPtr.Zero, null, out il2CppException);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_NetworkInterfaceFactory_0, IntPtr.Zero, null, ref il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		// A null return means the native Create produced no object. Callers must check for it
 		// before calling GetAllNetworkInterfaces.
@@ -59,7 +59,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkInterfaceFactory>.NativeClassPtr))
 	{
 		var il2CppException = default(IntPtr);
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -108,7 +108,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			var il2CppException = default(IntPtr);
 			// Runs the Unix native constructor only. When a Linux or macOS wrapper is built, the
 			// chain goes through the pointer overload, so this managed constructor is not reached.
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -146,7 +146,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			var il2CppException = default(IntPtr);
 			// This uses the macOS method handle, but virtual dispatch on the object's real type
 			// still picks the final override.
-			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 			return (nint)num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NetworkInterface>>((nint)num);
 		}
@@ -157,7 +157,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MacOsNetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -195,7 +195,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 			return (nint)num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NetworkInterface>>((nint)num);
 		}
@@ -206,7 +206,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinuxNetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -246,7 +246,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			var il2CppException = default(IntPtr);
 			// The call is static and needs no instance, so it works without constructing a
 			// Win32NetworkInterfaceAPI.
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAdaptersAddresses_Private_Static_Il2CppReferenceArray_1_Win32_IP_ADAPTER_ADDRESSES_0, IntPtr.Zero, null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAdaptersAddresses_Private_Static_Il2CppReferenceArray_1_Win32_IP_ADAPTER_ADDRESSES_0, IntPtr.Zero, null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 			// A null return means no adapter records came back. An empty array and null must be
 			// told apart by the caller.
@@ -259,7 +259,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAllNetworkInterfaces_Public_Virtual_Il2CppReferenceArray_1_NetworkInterface_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 			return (nint)num == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NetworkInterface>>((nint)num);
 		}
@@ -270,7 +270,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Win32NetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2CppException);
+			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 

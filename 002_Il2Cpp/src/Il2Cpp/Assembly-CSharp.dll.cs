@@ -421,7 +421,7 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)))) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ellatec));
+                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)))) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe));
                 nint b = *(nint *)a;
                 Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> c;
                 if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(b);
@@ -430,7 +430,7 @@ namespace Il2Cpp
             set
             {
                 nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (this)));
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ellatec))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (value))));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) (value))));
             }
         }
 

@@ -250,7 +250,7 @@ namespace Il2Cpp
 		/// Unlike the other methods, this one carries only a caller count and no scan ranges.
 		/// </summary>
 		[CallerCount(0)]
-		public unsafe Il2CppReferenceArray<SkillEntry> GetSkillEntries()
+		public unsafe Il2CppReferenceArray<NativeItem> GetSkillEntries()
 		{
 			IntPtr exception = default(IntPtr);
 			// The native method returns an object pointer, not a boxed value, so it is not
@@ -260,7 +260,7 @@ namespace Il2Cpp
 			// A null native array becomes null rather than a wrapper. Otherwise the object pool
 			// supplies the managed wrapper for that pointer, and its elements are read from native
 			// memory on access.
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<SkillEntry>>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<NativeItem>>(intPtr);
 		}
 
 		[CallerCount(1)]

@@ -19,7 +19,7 @@ public unsafe partial class CharacterEquipmentPanel : UiBehaviour
             // il2cpp_runtime_invoke reports a native exception through ____err instead of
             // throwing, so the next line must run after every invoke or the failure is silently
             // lost.
-            var ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_th_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ____err);
+            var ____result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ____err);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(____err);
         }
         public PanelWrapper(System.IntPtr pointer) : base(pointer) { }
@@ -29,7 +29,7 @@ public unsafe partial class CharacterEquipmentPanel : UiBehaviour
             get
             {
                 var _ = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var __ = (void*)((byte*)_ + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fxz));
+                var __ = (void*)((byte*)_ + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
                 var ___ = *(System.IntPtr*)__;
                 // A zero field means a null native reference and maps to null; otherwise the pool
                 // returns the managed wrapper for that pointer.
@@ -41,7 +41,7 @@ public unsafe partial class CharacterEquipmentPanel : UiBehaviour
                 // The write barrier tells the garbage collector about the new reference; a plain
                 // pointer store could let it miss the referenced panel. Unlike the NotNull call
                 // used for this, value may be null.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(_, (System.IntPtr)((byte*)_ + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fxz)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(_, (System.IntPtr)((byte*)_ + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -9,7 +9,7 @@ namespace UnityEngine.UI.Extensions;
 
 /// <summary>
 /// Static wrappers that forward each call to the native method through the runtime invoke entry
-/// point; the method-info pointers are read here but never assigned in this file.
+/// point; the static constructor looks up the two method-info pointers that the wrappers use.
 /// </summary>
 public static class CanvasExtensions
 {
@@ -20,6 +20,15 @@ public static class CanvasExtensions
     private static readonly IntPtr NativeMethodInfoPtr_RectTransformVector3;
 
     private static readonly IntPtr NativeMethodInfoPtr_GetCamera;
+
+    static CanvasExtensions()
+    {
+        // A static class cannot be a type argument, so the class pointer stays local; tokens are unknown, so methods are found by name and signature.
+        IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityEngine.UI.Extensions", "CanvasExtensions");
+        IL2CPP.il2cpp_runtime_class_init(klass);
+        NativeMethodInfoPtr_GetCanvas = IL2CPP.GetIl2CppMethod(klass, false, "GetCanvas", "UnityEngine.Canvas", "UnityEngine.RectTransform");
+        NativeMethodInfoPtr_GetCamera = IL2CPP.GetIl2CppMethod(klass, false, "GetCamera", "UnityEngine.Camera", "UnityEngine.Canvas");
+    }
 
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 157755, RefRangeEnd = 157756, XrefRangeStart = 157737, XrefRangeEnd = 157755, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -11,6 +11,10 @@ namespace UnityEngine.UI.Extensions
         /// The setter is private, so only this class can assign Context.
         /// </summary>
         public TContext Context { get; private set; }
+
+        public FancyScrollViewCell(System.IntPtr pointer) : base(pointer) { }
+
+        public virtual void UpdateContent(TData itemData) { }
     }
 
     /// <summary>
@@ -19,5 +23,6 @@ namespace UnityEngine.UI.Extensions
     /// </summary>
     public class FancyScrollViewCell<TData> : FancyScrollViewCell<TData, FancyScrollViewDefaultContext>
     {
+        public FancyScrollViewCell(System.IntPtr pointer) : base(pointer) { }
     }
 }

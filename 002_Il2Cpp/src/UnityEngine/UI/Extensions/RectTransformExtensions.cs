@@ -13,6 +13,14 @@ namespace UnityEngine.UI.Extensions
     /// </summary>
     public static class RectTransformExtensions
     {
+        static RectTransformExtensions()
+        {
+            // A static class cannot be a type argument, so the class pointer stays local; the token is unknown, so the method is found by name and signature.
+            IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "UnityEngine.UI.Extensions", "RectTransformExtensions");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_GetRelativePosition_Public_Static_Vector2_RectTransform_RectTransform_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRelativePosition", "UnityEngine.Vector2", "UnityEngine.RectTransform", "UnityEngine.RectTransform");
+        }
+
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 158468, XrefRangeEnd = 158495, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe static Vector2 GetRelativePosition(this RectTransform from, RectTransform to)
