@@ -9,6 +9,10 @@ public static class Program
     public static void Main()
     {
         SmallParts.Run();
+        UiExtensionJobs.Run();
+        GameJobs1.Run();
+        GameJobs2.Run();
+        GameJobs3.Run();
     }
 
     public static void Print(string job, object result) => Console.WriteLine($"{job}: {result}");

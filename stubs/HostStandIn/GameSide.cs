@@ -89,7 +89,8 @@ public static unsafe class GameSide
                 foreach (NativeMethod m in c.Methods.Values)
                     if (m.Name == name) method = m;
         }
-        if (method == null) throw new MissingMethodException(ClassName(obj), name);
+        // A method that no proxy looked up (a delegate's Invoke, say) is found by its name.
+        method ??= NativeRuntime.Method(NativeRuntime.GetMethod(NativeRuntime.ClassOf(obj).Handle, "name:" + name + "|", 0, name, ""));
         IntPtr exc = IntPtr.Zero;
         fixed (IntPtr* a = args)
         {

@@ -64,6 +64,23 @@ internal sealed class NativeClass
             NativeMethod m = NativeRuntime.Method((IntPtr)f.GetValue(null));
             if (m != null && m.Name == null) (m.Name, m.Signature) = NativeMethod.ParsePointerName(f.Name.Substring("NativeMethodInfoPtr_".Length));
         }
+        // A virtual slot is named after the proxy's virtual method that calls through the handle: an override
+        // keeps its base method's name, whatever the proxies call their handles.
+        Type[] typeArgs = ManagedType.IsGenericType ? ManagedType.GetGenericArguments() : null;
+        foreach (MethodInfo mi in ManagedType.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        {
+            byte[] il = mi.IsVirtual ? mi.GetMethodBody()?.GetILAsByteArray() : null;
+            for (int i = 0; il != null && i + 4 < il.Length; i++)
+            {
+                if (il[i] != 0x7E) continue; // ldsfld
+                FieldInfo f;
+                try { f = ManagedType.Module.ResolveField(BitConverter.ToInt32(il, i + 1), typeArgs, null); }
+                catch (ArgumentException) { continue; }
+                if (!f.IsStatic || f.DeclaringType != ManagedType || (f.FieldType != typeof(IntPtr))) continue;
+                NativeMethod m = NativeRuntime.Method((IntPtr)f.GetValue(null));
+                if (m != null) m.Slot ??= mi.Name;
+            }
+        }
     }
 }
 
@@ -81,7 +98,7 @@ internal sealed class NativeMethod
     public readonly IntPtr Handle = NativeRuntime.NewHandle();
     public NativeClass Class;
     public uint Token;
-    public string Name, Signature;
+    public string Name, Signature, Slot;
     public GameSide.NativeMethodBody Body;
     public NativeMethod GenericDefinition;
 
@@ -97,6 +114,11 @@ internal sealed class NativeMethod
             if (!Modifiers.Contains(parts[j])) sig.Add(parts[j]);
         return (name, string.Join("_", sig));
     }
+
+    /// <summary>Whether this method overrides the other: the same virtual slot, else the same native name.</summary>
+    public bool SameSlot(NativeMethod other) => Slot != null && other.Slot != null
+        ? Slot == other.Slot
+        : Name != null && string.Equals(Name, other.Name, StringComparison.OrdinalIgnoreCase);
 
     public GameSide.NativeMethodBody FindBody()
     {
@@ -193,7 +215,8 @@ internal static unsafe class NativeRuntime
     /// <summary>The class for a managed type that no proxy looked up: named after the type.</summary>
     public static IntPtr ClassForManagedType(Type t)
     {
-        NativeClass c = GetClass(t.Assembly.GetName().Name, t.Namespace ?? "", t.Name);
+        string name = t.IsGenericType ? t.Name + "[" + string.Join(",", Array.ConvertAll(t.GetGenericArguments(), a => a.FullName)) + "]" : t.Name;
+        NativeClass c = GetClass(t.Assembly.GetName().Name, t.Namespace ?? "", name);
         c.ManagedType ??= t;
         return c.Handle;
     }
@@ -311,29 +334,20 @@ internal static unsafe class NativeRuntime
         lock (Gate) statics[field] = data;
     }
 
-    public static IntPtr TypeObject(IntPtr klass)
-    {
-        lock (Gate)
-        {
-            if (!typeObjects.TryGetValue(klass, out var o))
-            {
-                o = NewObject(GetClass("mscorlib.dll", "System", "RuntimeType"));
-                *(IntPtr*)((byte*)o + Header) = klass;
-                typeObjects[klass] = o;
-            }
-            return o;
-        }
-    }
+    public static IntPtr TypeObject(IntPtr klass) => ReflectionObject(typeObjects, klass, "System", "RuntimeType");
 
-    public static IntPtr MethodObject(IntPtr method)
+    public static IntPtr MethodObject(IntPtr method) => ReflectionObject(methodObjects, method, "System.Reflection", "RuntimeMethodInfo");
+
+    /// <summary>The one native reflection object that stands for a class or method handle; it records the handle.</summary>
+    private static IntPtr ReflectionObject(Dictionary<IntPtr, IntPtr> cache, IntPtr handle, string ns, string name)
     {
         lock (Gate)
         {
-            if (!methodObjects.TryGetValue(method, out var o))
+            if (!cache.TryGetValue(handle, out var o))
             {
-                o = NewObject(GetClass("mscorlib.dll", "System.Reflection", "RuntimeMethodInfo"));
-                *(IntPtr*)((byte*)o + Header) = method;
-                methodObjects[method] = o;
+                o = NewObject(GetClass("mscorlib.dll", ns, name));
+                *(IntPtr*)((byte*)o + Header) = handle;
+                cache[handle] = o;
             }
             return o;
         }
@@ -352,7 +366,7 @@ internal static unsafe class NativeRuntime
             NativeMethod found = null;
             lock (Gate)
                 foreach (NativeMethod o in c.Methods.Values)
-                    if (o.Name != null && o.Name == m.Name && o.GenericDefinition == null && (found == null || o.Signature == m.Signature)) found = o;
+                    if (o.GenericDefinition == null && o.SameSlot(m) && (found == null || o.Signature == m.Signature)) found = o;
             if (found == null && m.Name != null && c.BodiesByName.ContainsKey(m.Name))
                 found = Method(GetMethod(c.Handle, "name:" + m.Name + "|" + m.Signature, 0, m.Name, m.Signature));
             if (found == null) continue;
