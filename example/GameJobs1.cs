@@ -57,9 +57,9 @@ public static class GameJobs1
         tween.Update();
         tween.Update();
         var spawn = new SpawnRecord(GameSide.New<SpawnRecord>()) { Level = 7, Owner = me, Position = new Vector2 { x = 1, y = 2 } };
-        Program.Print("02 effects and world entities", $"'fire' effect on the actor {effect.Owner.Pointer == actor.Pointer} for {effect.Handle.Name}, scale {effect.Scale}; " +
+        Program.Print("02 effects and world entities", $"'fire' effect bound to its actor {effect.Owner.Pointer == actor.Pointer}, for {effect.Handle.Name}, scale {effect.Scale}; " +
             $"boss effect {boss.HitCount} hits at radius {boss.Radius} on {boss.Target.Name}; grid {grid.Width}x{grid.Height} opened {grid.Samples.Length} cells; " +
-            $"tween at {tween.PosX}; spawn level {spawn.Level} of {spawn.Owner.Pointer == me.Pointer}");
+            $"tween at {tween.PosX} after 2 steps; spawn record level {spawn.Level} at ({spawn.Position.x}, {spawn.Position.y}) owned by {((Character)spawn.Owner).Name}");
 
         // 03: the game set its static view settings; initCamera makes the transform the target and follows it,
         // unless the camera is locked, at a height of offsetFOV and a distance of curFOV / 10.
