@@ -43,7 +43,7 @@ public static unsafe class GameSide
         lock (NativeRuntime.Gate) c.BodiesByName[name] = body;
     }
 
-    /// <summary>Takes every body out of the table.</summary>
+    /// <summary>Takes the bodies of one class's methods out of the table.</summary>
     public static void Clear(IntPtr klass)
     {
         NativeClass c = NativeRuntime.Class(klass);
