@@ -146,7 +146,7 @@ public static unsafe class GameJobs3
             $"save '{save.Nickname}' {save.Coins} coins; child ({child.X},{child.Y}) {child.Width}x{child.Height}; text '{text.PrimaryText}' {text.LongValue} {text.ShortValue}");
     }
 
-    /// <summary>A mono 16-bit WAV file of the given samples.</summary>
+    /// <summary>A 16-bit WAV file of the given samples.</summary>
     public static byte[] Wav(int rate, short channels, short[] samples)
     {
         var s = new System.IO.MemoryStream();

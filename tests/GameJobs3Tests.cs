@@ -11,6 +11,7 @@ using Il2CppSystem.Collections;
 using UnityEngine;
 using Xunit;
 using PcmHeader = Il2Cpp.PcmAudio.PcmData.PcmHeader;
+using static Example.GameJobs3;
 
 public unsafe class GameJobs3Tests
 {
@@ -173,32 +174,5 @@ public unsafe class GameJobs3Tests
 
         Assert.Equal("not a RIFF file", parse.Message);
         Assert.Equal("no canvas for hi", start.Message);
-    }
-
-    private static byte[] Wav(int rate, short channels, short[] samples)
-    {
-        var s = new System.IO.MemoryStream();
-        var w = new System.IO.BinaryWriter(s);
-        w.Write("RIFF"u8); w.Write(36 + samples.Length * 2); w.Write("WAVEfmt "u8); w.Write(16); w.Write((short)1); w.Write(channels);
-        w.Write(rate); w.Write(rate * channels * 2); w.Write((short)(channels * 2)); w.Write((short)16); w.Write("data"u8); w.Write(samples.Length * 2);
-        foreach (short x in samples) w.Write(x);
-        return s.ToArray();
-    }
-
-    /// <summary>The game's side of ParseBytes: a WAV header's fields at the native struct's offsets.</summary>
-    private static PcmHeader ParseHeader(byte[] b)
-    {
-        if (b.Length < 44 || b[0] != 'R' || b[1] != 'I' || b[2] != 'F' || b[3] != 'F') GameSide.Throw("not a RIFF file");
-        var h = new PcmHeader();
-        byte* p = (byte*)&h;
-        *(int*)p = BitConverter.ToInt32(b, 4);
-        *(int*)(p + 4) = BitConverter.ToInt32(b, 16);
-        *(int*)(p + 8) = BitConverter.ToInt16(b, 20);
-        *(ushort*)(p + 12) = BitConverter.ToUInt16(b, 22);
-        *(int*)(p + 16) = BitConverter.ToInt32(b, 24);
-        *(int*)(p + 20) = BitConverter.ToInt32(b, 28);
-        *(int*)(p + 24) = BitConverter.ToInt16(b, 32);
-        *(ushort*)(p + 28) = BitConverter.ToUInt16(b, 34);
-        return h;
     }
 }
