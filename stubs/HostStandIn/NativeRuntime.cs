@@ -183,34 +183,25 @@ internal static unsafe class NativeRuntime
     public static IntPtr ClassPointerOf(Type t) =>
         (IntPtr)typeof(Il2CppInterop.Runtime.Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
 
-    public static NativeClass GetClass(string assembly, string ns, string name)
+    /// <summary>The class kept in the table under the key, made and registered the first time it is asked for.</summary>
+    private static NativeClass Intern(Dictionary<string, NativeClass> table, string key, Func<NativeClass> make)
     {
         lock (Gate)
         {
-            string key = assembly + "|" + ns + "|" + name;
-            if (!classesByName.TryGetValue(key, out var c))
+            if (!table.TryGetValue(key, out var c))
             {
-                c = new NativeClass { Assembly = assembly, Namespace = ns, Name = name };
-                classesByName[key] = c;
+                c = table[key] = make();
                 classes[c.Handle] = c;
             }
             return c;
         }
     }
 
-    public static NativeClass GetNested(NativeClass outer, string name)
-    {
-        lock (Gate)
-        {
-            if (!outer.Nested.TryGetValue(name, out var c))
-            {
-                c = new NativeClass { Assembly = outer.Assembly, Namespace = outer.FullName, Name = name };
-                outer.Nested[name] = c;
-                classes[c.Handle] = c;
-            }
-            return c;
-        }
-    }
+    public static NativeClass GetClass(string assembly, string ns, string name) =>
+        Intern(classesByName, assembly + "|" + ns + "|" + name, () => new NativeClass { Assembly = assembly, Namespace = ns, Name = name });
+
+    public static NativeClass GetNested(NativeClass outer, string name) =>
+        Intern(outer.Nested, name, () => new NativeClass { Assembly = outer.Assembly, Namespace = outer.FullName, Name = name });
 
     /// <summary>The class for a managed type that no proxy looked up: named after the type.</summary>
     public static IntPtr ClassForManagedType(Type t)
@@ -229,33 +220,12 @@ internal static unsafe class NativeRuntime
 
     public static NativeClass MakeGeneric(NativeClass def, NativeClass[] args)
     {
-        var key = new System.Text.StringBuilder(def.Name).Append('[');
-        foreach (var a in args) key.Append(a.Handle).Append(',');
-        lock (Gate)
-        {
-            if (!def.Nested.TryGetValue(key.ToString(), out var c))
-            {
-                c = new NativeClass { Assembly = def.Assembly, Namespace = def.Namespace, Name = key.ToString(), GenericDefinition = def, GenericArguments = args };
-                def.Nested[key.ToString()] = c;
-                classes[c.Handle] = c;
-            }
-            return c;
-        }
+        string key = def.Name + "[" + string.Concat(Array.ConvertAll(args, a => a.Handle + ","));
+        return Intern(def.Nested, key, () => new NativeClass { Assembly = def.Assembly, Namespace = def.Namespace, Name = key, GenericDefinition = def, GenericArguments = args });
     }
 
-    public static NativeClass ArrayClass(NativeClass element)
-    {
-        lock (Gate)
-        {
-            if (!element.Nested.TryGetValue("[]", out var c))
-            {
-                c = new NativeClass { Assembly = element.Assembly, Namespace = element.Namespace, Name = element.Name + "[]", ElementClass = element };
-                element.Nested["[]"] = c;
-                classes[c.Handle] = c;
-            }
-            return c;
-        }
-    }
+    public static NativeClass ArrayClass(NativeClass element) =>
+        Intern(element.Nested, "[]", () => new NativeClass { Assembly = element.Assembly, Namespace = element.Namespace, Name = element.Name + "[]", ElementClass = element });
 
     public static IntPtr GetField(IntPtr klass, string name)
     {
@@ -397,6 +367,14 @@ internal static unsafe class NativeRuntime
             exc = NewException(inner.Message);
             return IntPtr.Zero;
         }
+    }
+
+    /// <summary>A native delegate of the class whose Invoke runs the managed callbacks.</summary>
+    public static IntPtr NewDelegate(NativeClass c, List<Delegate> callbacks)
+    {
+        IntPtr obj = NewObject(c);
+        lock (Gate) Delegates[obj] = callbacks;
+        return obj;
     }
 
     public static IntPtr NewException(string message)

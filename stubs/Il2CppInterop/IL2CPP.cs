@@ -139,8 +139,7 @@ public static class DelegateSupport
     public static T ConvertDelegate<T>(Delegate @delegate) where T : Il2CppObjectBase
     {
         if (@delegate == null) return null;
-        IntPtr obj = NativeRuntime.NewObject(NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr));
-        lock (NativeRuntime.Gate) NativeRuntime.Delegates[obj] = new() { @delegate };
+        IntPtr obj = NativeRuntime.NewDelegate(NativeRuntime.Class(Il2CppClassPointerStore<T>.NativeClassPtr), new() { @delegate });
         return Runtime.Il2CppObjectPool.Get<T>(obj);
     }
 }

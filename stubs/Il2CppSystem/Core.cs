@@ -35,12 +35,8 @@ namespace Il2CppSystem
             lock (NativeRuntime.Gate) return d is null ? new() : NativeRuntime.Delegates.TryGetValue(d.Pointer, out var l) ? new(l) : new();
         }
 
-        private static Delegate Make(Delegate like, List<System.Delegate> callbacks)
-        {
-            IntPtr obj = NativeRuntime.NewObject(NativeRuntime.ClassOf(like.Pointer));
-            lock (NativeRuntime.Gate) NativeRuntime.Delegates[obj] = callbacks;
-            return Il2CppObjectPool.Get<Delegate>(obj);
-        }
+        private static Delegate Make(Delegate like, List<System.Delegate> callbacks) =>
+            Il2CppObjectPool.Get<Delegate>(NativeRuntime.NewDelegate(NativeRuntime.ClassOf(like.Pointer), callbacks));
 
         /// <summary>A delegate whose invocation list is a's followed by b's.</summary>
         public static Delegate Combine(Delegate a, Delegate b)
