@@ -19,6 +19,7 @@ public class LookupTable : Il2CppSystem.Object
 	{
 		// Resolved first, since the field and both methods are looked up on this class pointer.
 		Il2CppClassPointerStore<LookupTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "l");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LookupTable>.NativeClassPtr);
 		NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LookupTable>.NativeClassPtr, "fkr");
 		NativeMethodInfoPtr_GetId = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookupTable>.NativeClassPtr, 100663383);
 		NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LookupTable>.NativeClassPtr, 100663384);
