@@ -315,7 +315,7 @@ public class ScrollPanel2 : UiBehaviour
         public virtual unsafe void Tick() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ScrollPanel2.Entry.NativeMethodInfoPtr_Tick, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScrollPanel2.Entry.NativeMethodInfoPtr_Tick), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
