@@ -594,7 +594,7 @@ namespace Il2Cpp
                 // pointer to native code.
                 nint thisPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint num = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Process, thisPtrNotNull, null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Process), thisPtrNotNull, null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
