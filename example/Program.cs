@@ -10,9 +10,9 @@ public static class Program
     {
         SmallParts.Run();
         UiExtensionJobs.Run();
-        GameJobs1.Run();
-        GameJobs2.Run();
-        GameJobs3.Run();
+        PlayerAndNetworkJobs.Run();
+        PlatformAndScreenJobs.Run();
+        DialogAudioAndDataJobs.Run();
     }
 
     public static void Print(string job, object result) => Console.WriteLine($"{job}: {result}");

@@ -1,4 +1,4 @@
-// Jobs 16–23 of 002: the UI Extensions part. MenuManager is managed and runs for real (the engine's part: create it on a
+// The UI Extensions part of 002. MenuManager is managed and runs for real (the engine's part: create it on a
 // GameObject, call its private Start); the other jobs are proxies, so the host's part fills the table with the game's side.
 using System;
 using System.Collections.Generic;

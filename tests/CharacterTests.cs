@@ -1,4 +1,4 @@
-// Job 1 (the player character) through the project's Character on the host stand-in, and the check that every
+// The player character, through the project's Character on the host stand-in, and the check that every
 // file of the partial class reaches the same native object.
 using System;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Job 16 (menu navigation) and the rules of MenuManager, the project's one managed MonoBehaviour. The tests do the
+// Menu navigation and the rules of MenuManager, the project's one managed MonoBehaviour. The tests do the
 // engine's part: create it on a GameObject and call its private Start/OnDestroy; the game's menus record pdt(bool).
 using System;
 using System.Collections.Generic;

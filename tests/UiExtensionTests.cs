@@ -1,4 +1,4 @@
-// Jobs 17–23 of 002 (UI Extensions proxies) through the project's classes on the host stand-in: the game's side of each
+// The UI Extensions jobs of 002 (proxies) through the project's classes on the host stand-in: the game's side of each
 // call is filled here and computes its answer from what the call carried.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Jobs 11-15 of 002: dialogs, text and sprites, audio, the debug console, static data and records.
+// Dialogs, text and sprites, audio, the debug console, static data and records.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,7 +11,7 @@ using UnityEngine;
 
 namespace Example;
 
-public static unsafe class GameJobs3
+public static unsafe class DialogAudioAndDataJobs
 {
     public static void Run()
     {

@@ -1,4 +1,5 @@
-// Jobs 6–10 of 002 through the project's classes on the host stand-in, and the virtual-dispatch rule they rest on.
+// The jobs of 002 (sign-in, chat, inventory, screens, panels) through the project's classes on the host stand-in,
+// and the virtual-dispatch rule they rest on.
 using System;
 using System.Collections.Generic;
 using HostStandIn;
@@ -8,7 +9,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.EventSystems;
 using Xunit;
 
-public class GameJobs2Tests
+public class PlatformAndScreenJobsTests
 {
     private static GameSide.NativeMethodBody Record(List<string> seen, string what) => (self, args) => { seen.Add(what); return IntPtr.Zero; };
 

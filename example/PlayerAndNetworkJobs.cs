@@ -1,4 +1,4 @@
-// Jobs 1–5 of 002: the player character, spine effects and world entities, the camera, the network client and
+// The player character, spine effects and world entities, the camera, the network client and
 // the server requests. The host's part fills the table; each block runs once, like a mod would.
 using System;
 using System.Collections.Generic;
@@ -12,7 +12,7 @@ using UnityEngine;
 
 namespace Example;
 
-public static class GameJobs1
+public static class PlayerAndNetworkJobs
 {
     public static void Run()
     {

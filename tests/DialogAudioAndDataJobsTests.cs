@@ -1,4 +1,4 @@
-// Jobs 11-15 of 002 (dialogs, text and sprites, audio, debug console, static data and records) through the
+// The jobs of 002 (dialogs, text and sprites, audio, debug console, static data and records) through the
 // project's classes on the host stand-in, and the rules they rest on.
 using System;
 using System.Collections.Generic;
@@ -11,9 +11,9 @@ using Il2CppSystem.Collections;
 using UnityEngine;
 using Xunit;
 using PcmHeader = Il2Cpp.PcmAudio.PcmData.PcmHeader;
-using static Example.GameJobs3;
+using static Example.DialogAudioAndDataJobs;
 
-public unsafe class GameJobs3Tests
+public unsafe class DialogAudioAndDataJobsTests
 {
     [Fact]
     public void DialogGetsTextAndButtonCaptionsAndTheChoiceComesBack()

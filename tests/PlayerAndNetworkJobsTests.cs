@@ -1,4 +1,4 @@
-// Jobs 2–5 of 002 (effects and world entities, camera, network client, server requests) through the project's
+// The jobs of 002 (effects and world entities, camera, network client, server requests) through the project's
 // classes on the host stand-in, then the field kinds they rest on.
 using System;
 using System.Collections.Generic;
@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Xunit;
 
-public class GameJobs1Tests
+public class PlayerAndNetworkJobsTests
 {
     [Fact]
     public void EffectAndGridGetTheirArgumentsAndFieldsToTheGame()

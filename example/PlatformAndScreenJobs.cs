@@ -1,4 +1,4 @@
-// Jobs 6–10 of 002: sign-in/platform/payment forwarders, chat and friends, inventory and upgrade,
+// Sign-in/platform/payment forwarders, chat and friends, inventory and upgrade,
 // screens and navigation, panels/tabs/buttons. The host's part fills the table; each block runs once.
 using System;
 using System.Collections.Generic;
@@ -10,7 +10,7 @@ using UnityEngine.EventSystems;
 
 namespace Example;
 
-public static class GameJobs2
+public static class PlatformAndScreenJobs
 {
     public static void Run()
     {
