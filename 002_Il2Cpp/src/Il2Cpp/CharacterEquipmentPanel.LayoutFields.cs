@@ -16,13 +16,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzk));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzk));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChatLine>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzk)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzk)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -30,11 +30,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzl));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzl));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzl)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzl)) = value;
 		}
 	}
 
@@ -42,11 +42,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzm));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzm));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzm)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzm)) = value;
 		}
 	}
 
@@ -54,13 +54,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzn));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzn));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Image>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzn)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzn)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -68,13 +68,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzo));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzo));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzo)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -82,13 +82,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzp));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzp));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChatLine>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzp)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -96,11 +96,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzq)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzq)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzq)) = (byte)(value ? 1 : 0);
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzq)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -108,11 +108,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzr)) != 0;
+			return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzr)) != 0;
 		}
 		set
 		{
-			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzr)) = (byte)(value ? 1 : 0);
+			*(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzr)) = (byte)(value ? 1 : 0);
 		}
 	}
 
@@ -120,13 +120,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzs));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzs));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzs)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzs)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -134,13 +134,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzt));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzt));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzt)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzt)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -148,13 +148,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzu));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzu));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzu)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzu)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -162,13 +162,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzv));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzv));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzv)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzv)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -176,11 +176,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzw));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzw));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzw)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzw)) = value;
 		}
 	}
 
@@ -188,11 +188,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzx));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzx));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzx)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzx)) = value;
 		}
 	}
 
@@ -200,11 +200,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzy));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzy));
 		}
 		set
 		{
-			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzy)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzy)) = value;
 		}
 	}
 
@@ -212,13 +212,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzz));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzz));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ScrollRect>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzz)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fzz)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -226,13 +226,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaa));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaa));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaa)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaa)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -240,13 +240,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gab));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gab));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gab)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -254,13 +254,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gac));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gac));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RectTransform>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gac)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gac)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -268,11 +268,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gad));
+			return *(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gad));
 		}
 		set
 		{
-			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gad)) = value;
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gad)) = value;
 		}
 	}
 
@@ -280,11 +280,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gae));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gae));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gae)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gae)) = value;
 		}
 	}
 
@@ -292,11 +292,11 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaf));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaf));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaf)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaf)) = value;
 		}
 	}
 
@@ -304,13 +304,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gag));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gag));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChatLine>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gag)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gag)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -318,13 +318,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gah));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gah));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ChatLine>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gah)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gah)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -332,13 +332,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gai));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gai));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Entry>>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gai)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gai)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -346,13 +346,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaj));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaj));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaj)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gaj)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -360,13 +360,13 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 	{
 		get
 		{
-			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gak));
+			nint val2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gak));
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(val2);
 		}
 		set
 		{
-			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gak)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint val2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(val2, (nint)((byte*)val2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gak)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

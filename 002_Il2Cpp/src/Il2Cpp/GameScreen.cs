@@ -13,11 +13,11 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134155L, XrefRangeEnd = 134176L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ApplySkillTemplate(CharacterData skillTemplate)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)skillTemplate);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkc_Protected_Void_kw_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exception);
+        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(skillTemplate);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkc_Protected_Void_kw_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -25,9 +25,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134176L, XrefRangeEnd = 134201L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ClearSkills()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkd_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -35,9 +35,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134261L, XrefRangeEnd = 134274L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RefreshCooldowns()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkh_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,9 +45,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134274L, XrefRangeEnd = 134339L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SaveState()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dki_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dki_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,11 +55,11 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134339L, XrefRangeEnd = 134359L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void RemoveFriend(string strFriendNameDel)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(strFriendNameDel);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkj_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkj_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -67,9 +67,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134359L, XrefRangeEnd = 134368L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void ShowPanel()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkk_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkk_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -77,9 +77,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134368L, XrefRangeEnd = 134375L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void HidePanel()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkl_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -87,9 +87,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134375L, XrefRangeEnd = 134383L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void LoadDefaults()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkm_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -97,9 +97,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134383L, XrefRangeEnd = 134414L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void UnloadAssets()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -107,9 +107,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 134437L, RefRangeEnd = 134439L, XrefRangeStart = 134414L, XrefRangeEnd = 134437L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Refresh2()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dko_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dko_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -117,9 +117,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 134545L, RefRangeEnd = 134546L, XrefRangeStart = 134533L, XrefRangeEnd = 134545L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Save2()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -127,9 +127,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134546L, XrefRangeEnd = 134562L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SortSkills()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -137,9 +137,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134562L, XrefRangeEnd = 134591L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Validate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dku_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dku_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -147,9 +147,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134591L, XrefRangeEnd = 134628L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Rebuild()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkv_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -157,9 +157,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134628L, XrefRangeEnd = 134650L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Flush()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -167,9 +167,9 @@ public partial class GameScreen : NativeObjectBase2
     [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 134655L, XrefRangeEnd = 134660L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Close2()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GameScreen.NativeMethodInfoPtr_dkx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -197,7 +197,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nes, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -225,11 +225,11 @@ public partial class GameScreen : NativeObjectBase2
     {
         get
         {
-            return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_nev));
+            return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_nev));
         }
         set
         {
-            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_nev)) = value;
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_nev)) = value;
         }
     }
 
@@ -237,11 +237,11 @@ public partial class GameScreen : NativeObjectBase2
     {
         get
         {
-            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_new));
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_new));
         }
         set
         {
-            *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_new)) = (value ? ((byte)1) : ((byte)0));
+            *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(GameScreen.NativeFieldInfoPtr_new)) = (value ? ((byte)1) : ((byte)0));
         }
     }
 
@@ -264,7 +264,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nex, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nex, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -287,7 +287,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_ney, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_ney, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -310,7 +310,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nez, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nez, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -333,7 +333,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfa, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfa, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -356,7 +356,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfb, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfb, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -379,7 +379,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfc, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfc, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -402,7 +402,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfd, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfd, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -425,7 +425,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfe, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfe, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -448,7 +448,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nff, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nff, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -471,7 +471,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfg, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfg, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -494,7 +494,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfh, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfh, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -517,7 +517,7 @@ public partial class GameScreen : NativeObjectBase2
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfi, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_field_static_set_value(GameScreen.NativeFieldInfoPtr_nfi, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

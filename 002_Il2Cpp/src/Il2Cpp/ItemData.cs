@@ -13,12 +13,12 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueA));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueA));
 			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueA)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueA)) = value;
 		}
 	}
 
@@ -26,12 +26,12 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueB));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueB));
 			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueB)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueB)) = value;
 		}
 	}
 
@@ -39,12 +39,12 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueC));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueC));
 			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueC)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueC)) = value;
 		}
 	}
 
@@ -52,16 +52,16 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sprites));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sprites));
 			nint pointer = *(nint*)ptr;
 			return (Il2CppReferenceArray<UnityEngine.Sprite>)(object)((pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UnityEngine.Sprite>>(pointer));
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			byte* ptr2 = (byte*)ptr;
 			nint intPtr = (nint)(ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sprites));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -69,16 +69,16 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Blocks));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Blocks));
 			nint pointer = *(nint*)ptr;
 			return (Il2CppSystem.Collections.Generic.List<GameDataBlock>)((pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameDataBlock>>(pointer));
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			byte* ptr2 = (byte*)ptr;
 			nint intPtr = (nint)(ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Blocks));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -86,16 +86,16 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesA));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesA));
 			nint pointer = *(nint*)ptr;
 			return (Il2CppStructArray<int>)((pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(pointer));
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			byte* ptr2 = (byte*)ptr;
 			nint intPtr = (nint)(ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesA));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -103,16 +103,16 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesB));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesB));
 			nint pointer = *(nint*)ptr;
 			return (Il2CppStructArray<int>)((pointer == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(pointer));
 		}
 		set
 		{
-			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			byte* ptr2 = (byte*)ptr;
 			nint intPtr = (nint)(ptr2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValuesB));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -120,12 +120,12 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flag));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flag));
 			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flag)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flag)) = value;
 		}
 	}
 
@@ -133,12 +133,12 @@ public class ItemData : Il2CppSystem.Object
 	{
 		get
 		{
-			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind));
+			nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind));
 			return *(sbyte*)ptr;
 		}
 		set
 		{
-			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind)) = value;
+			*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Kind)) = value;
 		}
 	}
 
@@ -187,7 +187,7 @@ public class ItemData : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemData>.NativeClassPtr))
 	{
 		IntPtr value = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 		if ((nint)value != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(*(IntPtr*)(&value));
@@ -199,8 +199,8 @@ public class ItemData : Il2CppSystem.Object
 	public unsafe void Refresh()
 	{
 		IntPtr value = default;
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref value);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
 		if ((nint)value != IntPtr.Zero)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(*(IntPtr*)(&value));

@@ -36,11 +36,11 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 35434, XrefRangeEnd = 35438, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void InvokeFirstVirtual()
         {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             // The method is looked up on the instance rather than called directly, so an override
             // in a derived game type runs instead of this class's own body.
-            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), firstVirtualMethodPtr);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), firstVirtualMethodPtr);
             IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
             // Turns a captured native exception into a managed throw. Without it a failing call
             // would pass silently.
@@ -51,9 +51,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 719, RefRangeEnd = 3670, XrefRangeStart = 719, XrefRangeEnd = 3670, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void InvokeSecondVirtual()
         {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), secondVirtualMethodPtr);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), secondVirtualMethodPtr);
             IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -62,9 +62,9 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 35442, RefRangeEnd = 35443, XrefRangeStart = 35438, XrefRangeEnd = 35442, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void InvokeThirdVirtual()
         {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), thirdVirtualMethodPtr);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), thirdVirtualMethodPtr);
             IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -77,7 +77,7 @@ namespace Il2Cpp
             nint exception = default;
             // Allocating the object does not run the game's constructor, so it is invoked here on
             // the new object.
-            IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(constructorMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -94,14 +94,14 @@ namespace Il2Cpp
         {
             get
             {
-                byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is fetched on each access, and the bool is read in place at
                 // that offset from the object's start.
                 return *(bool*)(self + (int)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr));
             }
             set
             {
-                byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+                byte* self = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 *(bool*)(self + (int)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr)) = value;
             }
         }

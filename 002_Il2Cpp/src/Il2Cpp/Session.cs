@@ -63,7 +63,7 @@ public class Session : NativeObjectBase2
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(Session.NativeFieldInfoPtr_Current, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(Session.NativeFieldInfoPtr_Current, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -73,7 +73,7 @@ public class Session : NativeObjectBase2
 		{
 			// The field address is the object's native address plus the field offset that the
 			// runtime reports for this class.
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Parent));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Parent));
 			nint num2 = *(nint*)num;
 			ChatItem result;
 			if (num2 == 0)
@@ -88,11 +88,11 @@ public class Session : NativeObjectBase2
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The store goes through the GC write barrier so the native collector sees the new
 			// reference. A plain pointer write could leave the referenced object unseen by the
 			// collector.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Parent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -100,7 +100,7 @@ public class Session : NativeObjectBase2
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Child));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Child));
 			nint num2 = *(nint*)num;
 			ChatItem result;
 			if (num2 == 0)
@@ -115,8 +115,8 @@ public class Session : NativeObjectBase2
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Child)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Child)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -124,7 +124,7 @@ public class Session : NativeObjectBase2
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Handler));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Handler));
 			nint num2 = *(nint*)num;
 			Dialog result;
 			if (num2 == 0)
@@ -139,8 +139,8 @@ public class Session : NativeObjectBase2
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Handler)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Handler)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -148,7 +148,7 @@ public class Session : NativeObjectBase2
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Target));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Target));
 			nint num2 = *(nint*)num;
 			UnityEngine.GameObject result;
 			if (num2 == 0)
@@ -163,8 +163,8 @@ public class Session : NativeObjectBase2
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Session.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -230,12 +230,12 @@ public class Session : NativeObjectBase2
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106888, XrefRangeEnd = 106907, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void Refresh()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtrArgs = null;
 		// The method is resolved against the object's runtime class first. This means a native
 		// override of Refresh runs, not only Session's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Session.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Session.NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -243,12 +243,12 @@ public class Session : NativeObjectBase2
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 106957, RefRangeEnd = 106958, XrefRangeStart = 106907, XrefRangeEnd = 106957, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Initialize()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtrArgs = null;
 		// Initialize is invoked directly through its stored pointer, with no virtual lookup,
 		// unlike Refresh.
-		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -259,7 +259,7 @@ public class Session : NativeObjectBase2
 	{
 		nint exc = default(nint);
 		nint* intPtrArgs = null;
-		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -267,10 +267,10 @@ public class Session : NativeObjectBase2
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106998, XrefRangeEnd = 107000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe void NativeVirtualActionTwo()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtrArgs = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Session.NativeMethodInfoPtr_NativeVirtualActionTwo_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Session.NativeMethodInfoPtr_NativeVirtualActionTwo_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -278,10 +278,10 @@ public class Session : NativeObjectBase2
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 107020, XrefRangeEnd = 107026, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void close()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtrArgs = null;
-		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(Session.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -302,7 +302,7 @@ public class Session : NativeObjectBase2
 		{
 			get
 			{
-				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Owner));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Owner));
 				nint num2 = *(nint*)num;
 				Session result;
 				if (num2 == 0)
@@ -317,8 +317,8 @@ public class Session : NativeObjectBase2
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -326,14 +326,14 @@ public class Session : NativeObjectBase2
 		{
 			get
 			{
-				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Mode));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Mode));
 				// Mode is a one-byte value field. It is read and written in place, with no write
 				// barrier, because it holds no object reference.
 				return *(sbyte*)num;
 			}
 			set
 			{
-				*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Mode)) = value;
+				*(sbyte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint)IL2CPP.il2cpp_field_get_offset(Slot.NativeFieldInfoPtr_Mode)) = value;
 			}
 		}
 
@@ -358,12 +358,12 @@ public class Session : NativeObjectBase2
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 106881, XrefRangeEnd = 106883, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe void Release()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtrArgs = null;
 			// This invokes the stored method directly without resolving it against the object's
 			// class, even though the managed declaration is virtual.
-			IL2CPP.il2cpp_runtime_invoke(Slot.NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtrArgs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Slot.NativeMethodInfoPtr_Release_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrArgs, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

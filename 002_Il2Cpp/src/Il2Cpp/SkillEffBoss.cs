@@ -61,13 +61,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr pointer = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Position));
+                IntPtr pointer = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Position));
                 return *(Vector2*)pointer;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Position));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Position));
                 *(Vector2*)ptr = value;
             }
         }
@@ -78,13 +78,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Damage));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Damage));
                 return *(int*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Damage));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Damage));
                 *(int*)ptr = value;
             }
         }
@@ -95,13 +95,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_HitCount));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_HitCount));
                 return *(int*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_HitCount));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_HitCount));
                 *(int*)ptr = value;
             }
         }
@@ -112,13 +112,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Radius));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Radius));
                 return *(int*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Radius));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Radius));
                 *(int*)ptr = value;
             }
         }
@@ -129,7 +129,7 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Target));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Target));
                 IntPtr objectPtr = *(IntPtr*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Character>(objectPtr);
             }
@@ -147,7 +147,7 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_EffectObject));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_EffectObject));
                 IntPtr objectPtr = *(IntPtr*)ptr;
                 return objectPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(objectPtr);
             }
@@ -165,13 +165,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Speed));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Speed));
                 return *(int*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Speed));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Speed));
                 *(int*)ptr = value;
             }
         }
@@ -182,13 +182,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Direction));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Direction));
                 return *(sbyte*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Direction));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Direction));
                 *(sbyte*)ptr = value;
             }
         }
@@ -199,13 +199,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Phase));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Phase));
                 return *(sbyte*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Phase));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_Phase));
                 *(sbyte*)ptr = value;
             }
         }
@@ -216,13 +216,13 @@ namespace Il2Cpp
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_IsActive));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_IsActive));
                 return *(bool*)ptr;
             }
             set
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IntPtr ptr = (IntPtr)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_IsActive));
+                IntPtr ptr = (IntPtr)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(SkillEffBoss.NativeFieldInfoPtr_IsActive));
                 *(bool*)ptr = value;
             }
         }

@@ -63,7 +63,7 @@ public class SimpleMenu<T> : Menu<T> where T : SimpleMenu<T>
         IntPtr exc = default(IntPtr);
         // The chained constructor has already allocated the native object, so the native
         // constructor runs on it here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -56,14 +56,14 @@ public class LineRendererOrbit : MonoBehaviour
 		{
 			// The field offset is looked up on each access and added to this object's native
 			// address; the value is read straight from native memory, not from a managed copy.
-			IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_LineRenderer));
+			IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_LineRenderer));
 			// A zero pointer means the native field holds no object, so null is returned instead
 			// of asking the pool to wrap address zero.
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<UILineRenderer>(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			// Reference fields are written through the GC write barrier instead of a raw store, so
 			// the native collector sees the new reference; a plain pointer write could let the
 			// object be collected while still referenced. A null value is passed through as
@@ -76,12 +76,12 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitCircle));
+			IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitCircle));
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Circle>(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitCircle)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -90,12 +90,12 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitGO));
+			IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitGO));
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitGO)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -104,12 +104,12 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRect));
+			IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRect));
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<RectTransform>(intPtr);
 		}
 		set
 		{
-			IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+			IntPtr pointer = this.Pointer;
 			IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRect)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
@@ -120,11 +120,11 @@ public class LineRendererOrbit : MonoBehaviour
 		{
 			// Value-type fields are read and written in place with no write barrier, since they
 			// hold no object references.
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRadius));
+			return *(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRadius));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRadius)) = value;
+			*(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr_OrbitRadius)) = value;
 		}
 	}
 
@@ -132,11 +132,11 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__xAxis));
+			return *(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__xAxis));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__xAxis)) = value;
+			*(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__xAxis)) = value;
 		}
 	}
 
@@ -144,11 +144,11 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__yAxis));
+			return *(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__yAxis));
 		}
 		set
 		{
-			*(float*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__yAxis)) = value;
+			*(float*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__yAxis)) = value;
 		}
 	}
 
@@ -156,11 +156,11 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		get
 		{
-			return *(int*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__steps));
+			return *(int*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__steps));
 		}
 		set
 		{
-			*(int*)((byte*)((Il2CppObjectBase)this).Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__steps)) = value;
+			*(int*)((byte*)this.Pointer.ToPointer() + IL2CPP.il2cpp_field_get_offset(LineRendererOrbit.NativeFieldInfoPtr__steps)) = value;
 		}
 	}
 
@@ -176,7 +176,7 @@ public class LineRendererOrbit : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// The native getter runs with no arguments; any exception it throws comes back through
 			// the out pointer, not as a managed throw.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_ProgressFraction_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_ProgressFraction_Public_get_Single_0, this.Pointer, (void**)null, ref intPtr);
 			// The exception check must come before unboxing, since a failed call gives no usable
 			// boxed result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -191,7 +191,7 @@ public class LineRendererOrbit : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_OrbitSpeed_Public_get_Single_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_OrbitSpeed_Public_get_Single_0, this.Pointer, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -207,7 +207,7 @@ public class LineRendererOrbit : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_SegmentCount_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_SegmentCount_Public_get_Int32_0, this.Pointer, (void**)null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -220,7 +220,7 @@ public class LineRendererOrbit : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Forwards to the native Awake; Unity calls this on the native object, so calling it by
 		// hand runs the setup a second time.
-		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_Awake_Private_Void_0, this.Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -230,7 +230,7 @@ public class LineRendererOrbit : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Forwards to the native per-frame Update, which moves the orbit and redraws the path.
-		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -245,7 +245,7 @@ public class LineRendererOrbit : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Rebuilds the line points from the current radius, axes and step settings; change those
 		// first, then call this.
-		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_RedrawOrbit_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_RedrawOrbit_Private_Void_0, this.Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -256,7 +256,7 @@ public class LineRendererOrbit : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Forwards to the native OnValidate, which Unity calls when settings change in the editor
 		// so the path is redrawn.
-		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_OnValidate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr_OnValidate_Private_Void_0, this.Pointer, (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -266,7 +266,7 @@ public class LineRendererOrbit : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LineRendererOrbit>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LineRendererOrbit.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref intPtr);
 		// A failure in the native constructor is raised here after the wrapper already exists.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
