@@ -59,7 +59,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkInterfaceFactory>.NativeClassPtr))
 	{
 		var il2CppException = default(IntPtr);
-		var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 		Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 	}
 
@@ -108,7 +108,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			var il2CppException = default(IntPtr);
 			// Runs the Unix native constructor only. When a Linux or macOS wrapper is built, the
 			// chain goes through the pointer overload, so this managed constructor is not reached.
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -157,7 +157,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MacOsNetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -206,7 +206,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LinuxNetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 
@@ -270,7 +270,7 @@ public class NetworkInterfaceFactory : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Win32NetworkInterfaceAPI>.NativeClassPtr))
 		{
 			var il2CppException = default(IntPtr);
-			var num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2CppException);
 			Il2CppException.RaiseExceptionIfNecessary(il2CppException);
 		}
 

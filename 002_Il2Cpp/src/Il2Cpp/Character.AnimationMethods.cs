@@ -54,7 +54,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cvw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cvw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -70,7 +70,7 @@ public partial class Character : ActorBase
         // than throwing here. How the native side handles it is up to that side.
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(trackEntry);
         IntPtr obj = default;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StandUp_Complete_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StandUp_Complete_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -81,7 +81,7 @@ public partial class Character : ActorBase
         IntPtr* intPtr = stackalloc IntPtr[1];
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(trackEntry);
         IntPtr obj = default;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwa_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwa_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -92,7 +92,7 @@ public partial class Character : ActorBase
         IntPtr* intPtr = stackalloc IntPtr[1];
         intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(trackEntry);
         IntPtr obj = default;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwb_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwb_Private_Void_TrackEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -102,7 +102,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwc_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -112,7 +112,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -122,7 +122,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwf_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -177,7 +177,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -198,7 +198,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwr_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwr_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -216,7 +216,7 @@ public partial class Character : ActorBase
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(skeletonData);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(skinHaveWP);
         // Static call, so the instance pointer is IntPtr.Zero.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cws_Public_Static_Void_lm_SkeletonData_Skin_0, IntPtr.Zero, (void**)intPtr, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cws_Public_Static_Void_lm_SkeletonData_Skin_0, IntPtr.Zero, (void**)intPtr, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -233,7 +233,7 @@ public partial class Character : ActorBase
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(p);
         // Static call with no instance. An exception comes back through obj like in every other
         // call.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwt_Public_Static_Void_SkeletonData_Skin_lm_0, IntPtr.Zero, (void**)intPtr, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwt_Public_Static_Void_SkeletonData_Skin_lm_0, IntPtr.Zero, (void**)intPtr, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -243,7 +243,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwu_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -256,7 +256,7 @@ public partial class Character : ActorBase
         // Looks up the override for the object's runtime type before invoking, so a subclass's
         // native override runs instead of this base slot. Non-virtual methods here invoke their
         // fixed method pointer directly.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_cku_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_cku_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -268,7 +268,7 @@ public partial class Character : ActorBase
         IntPtr obj = default;
         // Pause and IsReady use similarly named but separate method pointers: one is void, the
         // other returns a Boolean.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwv_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwv_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -278,7 +278,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cww_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cww_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -288,7 +288,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwx_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 
@@ -297,7 +297,7 @@ public partial class Character : ActorBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr obj = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_cwy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
         Il2CppException.RaiseExceptionIfNecessary(obj);
     }
 

@@ -476,7 +476,7 @@ public partial class CharacterEquipmentPanel : UiBehaviour
 			// The single argument slot holds the panel's native pointer; a null panel becomes a
 			// zero pointer here rather than throwing, since this uses the non-checking conversion.
 			IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(me) };
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterEquipmentPanel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterEquipmentPanel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// Any exception thrown inside the native constructor is reported through intPtr and
 			// rethrown here as a managed exception, after the wrapper object has already been
 			// allocated.

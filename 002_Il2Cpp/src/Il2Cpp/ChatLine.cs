@@ -23,7 +23,7 @@ namespace Il2Cpp
             // The base constructor has already allocated the native object. This call runs the
             // native parameterless constructor on it, with a null argument pointer because it
             // takes no arguments.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // A non-zero exception pointer means the native code threw.
             bool flag = exc != IntPtr.Zero;
             if (flag)
@@ -45,7 +45,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = null;
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             bool flag = exc != IntPtr.Zero;
             if (flag)
             {
@@ -77,7 +77,7 @@ namespace Il2Cpp
             // For a reference type like string, the slot holds the native string pointer itself.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(tex);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_ShowMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_ShowMessage_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             bool flag = exc != IntPtr.Zero;
             if (flag)
             {
@@ -91,7 +91,7 @@ namespace Il2Cpp
             IntPtr exc = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(tex);
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_ShowWarning_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(ChatLine.NativeMethodInfoPtr_ShowWarning_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             bool flag = exc != IntPtr.Zero;
             if (flag)
             {

@@ -113,7 +113,7 @@ public class ChatManager : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
 		// A method with no parameters takes a null argument array.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Open, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Open, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		// If the native side threw, exc holds the native exception and it is rethrown here as a
 		// managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -126,7 +126,7 @@ public class ChatManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Close, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Close, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +140,7 @@ public class ChatManager : Il2CppSystem.Object
 		// pointer.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(friend);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_AddFriend, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_AddFriend, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -151,7 +151,7 @@ public class ChatManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Refresh, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -177,7 +177,7 @@ public class ChatManager : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Constructor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -209,7 +209,7 @@ public class ChatManager : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(whoChat);
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
 		ptr[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(toChat);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_SendMessage, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_SendMessage, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -221,7 +221,7 @@ public class ChatManager : Il2CppSystem.Object
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Broadcast, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Broadcast, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -260,7 +260,7 @@ public class ChatManager : Il2CppSystem.Object
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(nick);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_SetNickname, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_SetNickname, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -300,7 +300,7 @@ public class ChatManager : Il2CppSystem.Object
 		IntPtr exc = default;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(nick);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Ignore, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Ignore, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +311,7 @@ public class ChatManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Clear, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(ChatManager.NativeMethodInfoPtr_Clear, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -50,7 +50,7 @@ public class ClassAndroid : MonoBehaviour
             // A null argument array is what the runtime takes for a method with no parameters.
             void** parms = null;
             // The result is ignored because the native method returns void.
-            nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
             // Turns a stored native exception into a managed throw, so a failure surfaces at this
             // call instead of being lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -69,7 +69,7 @@ public class ClassAndroid : MonoBehaviour
             // one parameter.
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-            nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_perform_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_perform_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -182,7 +182,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -197,7 +197,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLoginFB_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLoginFB_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -208,7 +208,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLogin_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLogin_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -219,7 +219,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLoginApple_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLoginApple_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -235,7 +235,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(error);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginGGError_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginGGError_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -246,7 +246,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLogout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doLogout_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -257,7 +257,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doPayment_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_doPayment_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -268,7 +268,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_openNew_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_openNew_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -280,7 +280,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(test);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_testClass_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_testClass_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -295,7 +295,7 @@ public class ClassAndroid : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -311,7 +311,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(token);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_logoutSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_logoutSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -323,7 +323,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(token);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -335,7 +335,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(token);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginAppleSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginAppleSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -347,7 +347,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(token);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_onRegisterSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_onRegisterSuccess_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -359,7 +359,7 @@ public class ClassAndroid : MonoBehaviour
         IntPtr exc = default(IntPtr);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(token);
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginToServer_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loginToServer_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -374,7 +374,7 @@ public class ClassAndroid : MonoBehaviour
     {
         IntPtr exc = default(IntPtr);
         void** parms = null;
-        nint returnVal = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -115,7 +115,7 @@ public class Connection : Il2CppSystem.Object
 		// The native constructor takes no arguments, so a null argument array is passed; any
 		// native exception is returned through arg rather than thrown, and the next line rethrows
 		// it as a managed exception.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -128,7 +128,7 @@ public class Connection : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr arg = default(IntPtr);
 		IntPtr* parameters = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -29,7 +29,7 @@ namespace Il2Cpp
             void** parameters = null;
             // Runs the native constructor on the object allocated by the chained constructor. Any
             // native exception lands in intPtr rather than propagating.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
             // Rethrows a captured native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -62,7 +62,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -72,7 +72,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -98,7 +98,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
         // rejected here.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(log);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLog_Public_Void_Log_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddLog_Public_Void_Log_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -108,7 +108,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr val = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLogs_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearLogs_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 
@@ -123,7 +123,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DebugLogs>.NativeClassPtr))
     {
         IntPtr val = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 #pragma warning restore CA1416
@@ -226,7 +226,7 @@ public class DebugLogs : UnityEngine.ScriptableObject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Log>.NativeClassPtr))
         {
             IntPtr val = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 #pragma warning restore CA1416

@@ -204,7 +204,7 @@ namespace Il2Cpp
         {
             IntPtr ex = default;
             void** param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
             // Turns a native exception reported through ex into a managed one. Without this, a
             // failed call would return as if it had worked.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -217,7 +217,7 @@ namespace Il2Cpp
             IntPtr ex = default;
             // This is a static method, so the instance pointer is zero and the argument block is
             // null.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Static_Void_0, (IntPtr)0, (void**)null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetState_Public_Static_Void_0, (IntPtr)0, (void**)null, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -44,7 +44,7 @@ namespace Il2Cpp
             // One slot for the async result; a null result is passed as a zero pointer.
             nint* intPtr_ = stackalloc nint[1];
             *(nint*)intPtr_ = IL2CPP.Il2CppObjectBaseToPtr(result);
-            nint result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -102,7 +102,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             // The native Invoke takes no parameters, so no argument block is passed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Exceptions thrown by any handler in the chain surface here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -133,7 +133,7 @@ namespace Il2Cpp
             nint exc = default(nint);
             nint* intPtr_ = stackalloc nint[1];
             *(nint*)intPtr_ = IL2CPP.Il2CppObjectBaseToPtr(result);
-            nint result2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr_, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

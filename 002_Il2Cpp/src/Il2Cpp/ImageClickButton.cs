@@ -115,7 +115,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -127,7 +127,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -139,7 +139,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -149,7 +149,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
     {
         var mthInfo = NativeMethodInfoPtr_Update_Private_Void_0;
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -160,7 +160,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -171,7 +171,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
         var args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventData);
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -181,7 +181,7 @@ public unsafe class ImageClickButton : UnityEngine.MonoBehaviour
     {
         var mthInfo = NativeMethodInfoPtr__ctor_Public_Void_0;
         var exc = IntPtr.Zero;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(mthInfo, this.Pointer, (void**)null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

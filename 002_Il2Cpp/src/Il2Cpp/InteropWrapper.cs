@@ -32,7 +32,7 @@ public class InteropWrapper : NativeObjectBase
         IntPtr exc = default(IntPtr);
         void** args = null;
         // The parameterless native constructor takes no arguments, so args stays null.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
         // Native failures are reported through exc and rethrown here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

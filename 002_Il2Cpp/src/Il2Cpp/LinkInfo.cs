@@ -28,7 +28,7 @@ namespace Il2Cpp
             nint* ptr = stackalloc nint[2];
             *(nint*)ptr = IL2CPP.ManagedStringToIl2Cpp(link);
             *(nint*)((byte*)ptr + 1 * (nint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(h);
-            nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_LinkTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_LinkTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // Rethrows anything the native constructor threw; exc stays zero when it returned
             // normally.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -83,7 +83,7 @@ namespace Il2Cpp
         {
             IntPtr ex = default;
             void** param = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -94,7 +94,7 @@ namespace Il2Cpp
             IntPtr ex = default;
             IntPtr* param = stackalloc IntPtr[1];
             *param = IL2CPP.Il2CppObjectBaseToPtr(rect);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RectTransform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

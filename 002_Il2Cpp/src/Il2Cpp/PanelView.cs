@@ -93,7 +93,7 @@ namespace Il2Cpp
             *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(s);
             // Any native exception is returned through intPtr rather than thrown, so the check on
             // the next line is what surfaces it in managed code.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PanelView.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PanelView.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             // Skipping this check would let a failed native constructor leave a half-built object
             // without any error.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -107,7 +107,7 @@ namespace Il2Cpp
             IntPtr intPtr = default(IntPtr);
             // close takes no arguments, so a null argument array is passed to the runtime invoke.
             void** parameters = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PanelView.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PanelView.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref intPtr);
             // Native failures inside close are rethrown here as managed exceptions.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

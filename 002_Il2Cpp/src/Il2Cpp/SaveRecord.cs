@@ -102,7 +102,7 @@ public class SaveRecord : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(data);
         // A native exception is not thrown across the call. It is handed back through exc, and the
         // void method's return value is ignored.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessData_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessData_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         // Turns a non-zero exc into a managed exception. This has to follow the invoke directly so
         // a native failure is never silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -120,7 +120,7 @@ public class SaveRecord : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Takes no arguments, so the argument array is null. A constructor failure surfaces
         // through exc like any other call.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

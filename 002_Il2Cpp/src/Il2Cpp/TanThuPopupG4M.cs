@@ -42,7 +42,7 @@ public class TanThuPopupG4M : UiBehaviour
 
             void* ptr = stackalloc void*[1];
 
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.PopupState.NativeMethodInfoPtr_ResetState_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.PopupState.NativeMethodInfoPtr_ResetState_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
             if (num != (nint)0)
             {
                 throw new global::Il2CppInterop.Runtime.Il2CppException(num);
@@ -133,7 +133,7 @@ public class TanThuPopupG4M : UiBehaviour
 
         void* ptr = stackalloc void*[1];
 
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr_init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr_init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
         if (num != (nint)0)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(num);
@@ -423,7 +423,7 @@ public class TanThuPopupG4M : UiBehaviour
 
         void* ptr = stackalloc void*[1];
 
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr_Open_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
         if (num != (nint)0)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(num);
@@ -437,7 +437,7 @@ public class TanThuPopupG4M : UiBehaviour
 
         void* ptr = stackalloc void*[1];
 
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TanThuPopupG4M.NativeMethodInfoPtr_close_Public_Virtual_Void_0),
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TanThuPopupG4M.NativeMethodInfoPtr_close_Public_Virtual_Void_0),
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
         if (num != (nint)0)
         {
@@ -450,7 +450,7 @@ public class TanThuPopupG4M : UiBehaviour
         nint num = (nint)0;
         void* ptr = stackalloc void*[1];
 
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(TanThuPopupG4M.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
         if (num != (nint)0)
         {
             throw new global::Il2CppInterop.Runtime.Il2CppException(num);

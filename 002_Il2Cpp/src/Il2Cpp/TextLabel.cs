@@ -184,7 +184,7 @@ namespace Il2Cpp
             IntPtr zero = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextLabel.NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(TextLabel.NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 
@@ -193,7 +193,7 @@ namespace Il2Cpp
         public unsafe void close()
         {
             IntPtr zero = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TextLabel.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(TextLabel.NativeMethodInfoPtr_close_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
         

@@ -95,7 +95,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = null;
             // This overload takes no arguments, so the argument array is left null.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             // A native exception comes back through __exception_local rather than being thrown, so
             // this call is what turns a failing native constructor into a managed exception. The
             // return value is unused because constructors return nothing.
@@ -111,7 +111,7 @@ namespace Il2Cpp
             // A null record is passed as a zero pointer; whether that is accepted is up to the
             // native constructor.
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(record);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RecordData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RecordData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -122,7 +122,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(spriteHost);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SpriteHost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SpriteHost_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -133,7 +133,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(config);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConfigEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -144,7 +144,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(themes);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Theme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_Theme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -155,7 +155,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entries);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ListEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_ListEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -166,7 +166,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(entry);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ListEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ListEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -177,7 +177,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(friend);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Friend_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -190,7 +190,7 @@ namespace Il2Cpp
             // The managed name is converted into a native string before the call, because native
             // code cannot take a managed string.
             __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -201,7 +201,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -212,7 +212,7 @@ namespace Il2Cpp
             IntPtr __exception_local = IntPtr.Zero;
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(names);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -226,7 +226,7 @@ namespace Il2Cpp
             void** __args = stackalloc void*[2];
             __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(names);
             __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(subIcon);
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Il2CppStructArray_1_SByte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_Il2CppStructArray_1_SByte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 

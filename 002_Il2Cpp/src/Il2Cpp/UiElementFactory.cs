@@ -810,7 +810,7 @@ namespace Il2Cpp
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(rect);
 			array[2] = IL2CPP.Il2CppObjectBaseToPtr(sprice);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UiElementFactory.NativeMethodInfoPtr_ApplyImageLayout, IntPtr.Zero, (void**)array, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UiElementFactory.NativeMethodInfoPtr_ApplyImageLayout, IntPtr.Zero, (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -826,7 +826,7 @@ namespace Il2Cpp
 			array[0] = IL2CPP.Il2CppObjectBaseToPtr(img);
 			array[1] = IL2CPP.Il2CppObjectBaseToPtr(sprice);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UiElementFactory.NativeMethodInfoPtr_SetImageSprite, IntPtr.Zero, (void**)array, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(UiElementFactory.NativeMethodInfoPtr_SetImageSprite, IntPtr.Zero, (void**)array, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

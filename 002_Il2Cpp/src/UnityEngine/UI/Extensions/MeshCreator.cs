@@ -33,7 +33,7 @@ namespace UnityEngine.UI.Extensions
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(points);
 			// The arguments are an array of one pointer, matching SetPoints' single parameter.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MeshCreator.NativeMethodInfoPtr_SetPoints_Public_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(MeshCreator.NativeMethodInfoPtr_SetPoints_Public_Void_List_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			// An exception thrown natively is written into intPtr and rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);

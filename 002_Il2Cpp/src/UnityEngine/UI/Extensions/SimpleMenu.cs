@@ -41,7 +41,7 @@ public class SimpleMenu<T> : Menu<T> where T : SimpleMenu<T>
     {
         IntPtr exc = default(IntPtr);
         // A static native method takes no instance (IntPtr.Zero) and no arguments.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
         // Rethrows a native exception as a managed one; otherwise the failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -51,7 +51,7 @@ public class SimpleMenu<T> : Menu<T> where T : SimpleMenu<T>
     public unsafe static void Hide()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hide_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -63,7 +63,7 @@ public class SimpleMenu<T> : Menu<T> where T : SimpleMenu<T>
         IntPtr exc = default(IntPtr);
         // The chained constructor has already allocated the native object, so the native
         // constructor runs on it here.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

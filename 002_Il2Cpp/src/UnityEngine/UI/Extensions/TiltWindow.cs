@@ -109,7 +109,7 @@ public class TiltWindow : MonoBehaviour
         void** param = null;
         // Any exception raised natively comes back through ptr rather than being thrown; the next
         // line rethrows it on the managed side, so that check must follow every invoke.
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -122,7 +122,7 @@ public class TiltWindow : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var ptr = default(IntPtr);
         void** param = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -138,7 +138,7 @@ public class TiltWindow : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtr(eventData)
         };
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
@@ -150,7 +150,7 @@ public class TiltWindow : MonoBehaviour
     {
         var ptr = default(IntPtr);
         void** param = null;
-        var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }

@@ -100,7 +100,7 @@ namespace UnityEngine.UI.Extensions
         {
             IntPtr exc = default(IntPtr);
             IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, obj, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -143,7 +143,7 @@ namespace UnityEngine.UI.Extensions
             intPtr = default(IntPtr);
             ptr = null;
             intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr2, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -159,7 +159,7 @@ namespace UnityEngine.UI.Extensions
             intPtr = default(IntPtr);
             ptr = null;
             intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-            IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr2, ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(intPtr3, intPtr2, ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -172,7 +172,7 @@ namespace UnityEngine.UI.Extensions
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)obj);
             // Static method: the instance pointer is zero and the object goes in the one argument
             // slot.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -184,7 +184,7 @@ namespace UnityEngine.UI.Extensions
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)obj);
             // Same static call shape as RegisterTarget; a null object is passed as a zero pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -196,7 +196,7 @@ namespace UnityEngine.UI.Extensions
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)obj);
             // Same static call shape as RegisterTarget.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTarget_Public_Static_Void_GameObject_0, IntPtr.Zero, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         #pragma warning disable CS0169

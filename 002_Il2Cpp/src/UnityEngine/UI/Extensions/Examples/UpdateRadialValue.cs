@@ -92,7 +92,7 @@ public class UpdateRadialValue : MonoBehaviour
         var __exception_0 = new IntPtr();
         // No arguments are passed, so the argument array is null; the return value is unused
         // because the method returns void.
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
         // A native exception filled in during the call is raised here as a managed exception, so
         // failures are not silently lost.
         Il2CppException.RaiseExceptionIfNecessary(__exception_0);
@@ -103,7 +103,7 @@ public class UpdateRadialValue : MonoBehaviour
     public unsafe void Refresh () {
         var __this_intptr_0 = ((Il2CppObjectBase) this).Pointer;
         var __exception_0 = new IntPtr();
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
         Il2CppException.RaiseExceptionIfNecessary(__exception_0);
     }
     
@@ -112,7 +112,7 @@ public class UpdateRadialValue : MonoBehaviour
     public unsafe void Reset () {
         var __this_intptr_0 = ((Il2CppObjectBase) this).Pointer;
         var __exception_0 = new IntPtr();
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
         Il2CppException.RaiseExceptionIfNecessary(__exception_0);
     }
     
@@ -122,7 +122,7 @@ public class UpdateRadialValue : MonoBehaviour
     {
         var __this_intptr_0 = ((Il2CppObjectBase) this).Pointer;
         var __exception_0 = new IntPtr();
-        var __ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_intptr_0, (void**) null, ref __exception_0);
         Il2CppException.RaiseExceptionIfNecessary(__exception_0);
     }
 }
