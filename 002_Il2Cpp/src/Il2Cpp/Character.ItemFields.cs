@@ -9,16 +9,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mmy));
-                nint b = *(nint *)a;
-                ItemRecord2 c;
-                if (b == 0) c = ((ItemRecord2) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ItemRecord2>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mmy));
+                nint objectPtr = *(nint *)fieldPtr;
+                ItemRecord2 result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ItemRecord2>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mmy))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mmy))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -134,12 +134,11 @@ namespace Il2Cpp
         {
             get
             {
-                nint a;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mni, ((void *) (&(a))));
-                nint b = a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<sbyte> c;
-                if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<sbyte>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<sbyte>>(b);
-                return c;
+                nint objectPtr;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mni, ((void *) (&(objectPtr))));
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<sbyte> result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<sbyte>>(objectPtr);
+                return result;
             }
             set
             {
@@ -175,9 +174,9 @@ namespace Il2Cpp
         {
             get
             {
-                short a;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mnl, ((void *) (&(a))));
-                return a;
+                short value;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_mnl, ((void *) (&(value))));
+                return value;
             }
         }
 
@@ -317,16 +316,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mnx));
-                nint b = *(nint *)a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<short> c;
-                if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<short>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<short>>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mnx));
+                nint objectPtr = *(nint *)fieldPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<short> result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<short>>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mnx))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mnx))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -358,16 +357,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moa));
-                nint b = *(nint *)a;
-                Card c;
-                if (b == 0) c = ((Card) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Card>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moa));
+                nint objectPtr = *(nint *)fieldPtr;
+                Card result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Card>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moa))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moa))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -375,16 +374,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mob));
-                nint b = *(nint *)a;
-                Card c;
-                if (b == 0) c = ((Card) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Card>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mob));
+                nint objectPtr = *(nint *)fieldPtr;
+                Card result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Card>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mob))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mob))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -404,16 +403,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mod));
-                nint b = *(nint *)a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> c;
-                if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mod));
+                nint objectPtr = *(nint *)fieldPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int>>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mod))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mod))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -421,16 +420,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe));
-                nint b = *(nint *)a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> c;
-                if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe));
+                nint objectPtr = *(nint *)fieldPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_moe))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -438,16 +437,16 @@ namespace Il2Cpp
         {
             get
             {
-                nint a = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mof));
-                nint b = *(nint *)a;
-                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> c;
-                if (b == 0) c = ((Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) null); else c = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(b);
-                return c;
+                nint fieldPtr = (nint) ((byte *) (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mof));
+                nint objectPtr = *(nint *)fieldPtr;
+                Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> result;
+                if (objectPtr == 0) result = null; else result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>>(objectPtr);
+                return result;
             }
             set
             {
-                nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(a, ((nint) ((byte *) (a) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mof))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, ((nint) ((byte *) (self) + (nint) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mof))), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
