@@ -40,24 +40,25 @@ public class CharacterTests
         var skill = new Skill(GameSide.New<Skill>());
         var other = new Character(GameSide.New<Character>());
         var shorts = new Il2CppStructArray<short>(new short[] { 1, 2, 3 });
-        // Character.cs, .2, .3 and .4 hold methods only: a method of each returns a field the game reads from this object.
+        // Character.cs and its ViewMethods, AnimationMethods and StateMethods hold methods only: a method of each returns
+        // a field the game reads from this object.
         GameSide.Method<Character>("ctw", (self, args) => GameSide.Box((int)new Character(self).ShortValueA));
         GameSide.Method<Character>("cvn", (self, args) => GameSide.Box(!new Character(self).IsActive2));
         GameSide.Method<Character>("cvt", (self, args) => GameSide.String(new Character(self).Name));
         GameSide.Method<Character>("cxc", (self, args) => GameSide.Box(new Character(self).ShortValues.Length));
 
         c.Flags = -3;                                  // ActorBase (base class)
-        c.StartTicks = long.MaxValue - 1;              // Character.5
-        c.Name = "Hero";                               // .6
-        c.IsActive2 = true;                            // .7
-        c.ShortValues = shorts;                        // .8
-        c.ShortValueA = -2;                            // .9
-        c.DisplayName = "The Hero";                    // .10
-        c.Layer3 = 200;                                // .11
-        c.Weight2 = 0.25f;                             // .12
-        c.ActiveSkill = skill;                         // .13
-        c.Target3 = other;                             // .14
-        c.Position = new Vector2 { x = 1.5f, y = -2 }; // Assembly-CSharp.dll.cs
+        c.StartTicks = long.MaxValue - 1;              // Character.EffectFields
+        c.Name = "Hero";                               // .StatFields
+        c.IsActive2 = true;                            // .BattleFields
+        c.ShortValues = shorts;                        // .CodeFields
+        c.ShortValueA = -2;                            // .ValueFields
+        c.DisplayName = "The Hero";                    // .SkeletonFields
+        c.Layer3 = 200;                                // .AnimationFields
+        c.Weight2 = 0.25f;                             // .WidgetFields
+        c.ActiveSkill = skill;                         // .StatusFields
+        c.Target3 = other;                             // .TargetFields
+        c.Position = new Vector2 { x = 1.5f, y = -2 }; // .ItemFields
 
         Assert.Equal(-3, c.Flags);
         Assert.Equal(long.MaxValue - 1, c.StartTicks);
